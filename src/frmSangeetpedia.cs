@@ -345,7 +345,7 @@ namespace Sangeetpedia
             }
 
             // fill the subterms
-            string[] subs = subTerms.Split('_');
+            string[] subs = subTerms.Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
             int i = 0;
             for (i = 0; i < subs.Length; i++)
             {
