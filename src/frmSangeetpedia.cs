@@ -455,7 +455,7 @@ namespace Sangeetpedia
 
             
             // load favorites file into favList table
-            file = new FileInfo(Application.StartupPath+"/pedia/fav.dat");
+            file = new FileInfo("pedia/fav.dat");
             if (!file.Exists)
             {
                 // creating a new empty favorites file
