@@ -28,8 +28,8 @@ namespace Sangeetpedia
             }
             catch (ThreadAbortException)
             {
-                // under Mono the window stays on screen unless it is closed here
-                Close();
+                // under Mono the window stays on screen unless it is destroyed here
+                Dispose();
             }
         }
 
