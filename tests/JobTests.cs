@@ -43,6 +43,9 @@ namespace Sangeetpedia.Tests
                 Assert.Contains("melodic framework", Ui.Get<TextControl>(form, "defRichTextBox").Text);
                 Assert.Equal(new[] { "Aroha", "Avaroha" }, Items(Ui.Get<ListBox>(form, "listSubTerms")));
                 Assert.Equal(new[] { "I_1", "I_2" }, Names(Ui.Get<ListView>(form, "listMultimedia")));
+                // a term without subterms lists none
+                Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Sam");
+                Assert.Empty(Ui.Get<ListBox>(form, "listSubTerms").Items);
                 form.Dispose();
             });
         }
