@@ -16,8 +16,11 @@ namespace Sangeetpedia
             InitializeComponent();
 
             this.Text = term;
+        }
 
-            // load the prepared definition, then remove the temp copy
+        private void frmEnlargedTerm_Load(object sender, EventArgs e)
+        {
+            // load the prepared definition once the window is there, then remove the temp copy
             string tmpFile = Path.GetTempPath() + "/tmprtf.rtf";
             defTextControl.Load(tmpFile, TXTextControl.StreamType.RichTextFormat);
             File.Delete(tmpFile);
@@ -46,6 +49,7 @@ namespace Sangeetpedia
             this.Name = "frmEnlargedTerm";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Load += new System.EventHandler(this.frmEnlargedTerm_Load);
             this.ResumeLayout(false);
         }
 
