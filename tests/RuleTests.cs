@@ -252,6 +252,32 @@ namespace Sangeetpedia.Tests
         }
 
         [Fact]
+        public void MediaCenterShowsAndEnlargesImages()
+        {
+            Ui.Run(() =>
+            {
+                frmSangeetpedia form = Ui.Start();
+                string[] images = null;
+                string location = null;
+                List<string> titles = null;
+                Ui.Answering(() => Ui.Click(form.btnMediaCenter), center =>
+                {
+                    Ui.Handle(center, "imagesButton_Click");
+                    ListView media = Ui.Get<ListView>(center, "listMultimedia");
+                    images = JobTests.Names(media);
+                    media.Items[1].Selected = true;
+                    Application.DoEvents();
+                    location = Ui.Get<PictureBox>(center, "imagePictureBox").ImageLocation;
+                    titles = Ui.Answering(() => Ui.Handle(center, "enlargeMultimediaImg_Click"));
+                });
+                Assert.Equal(new[] { "I_raga_1", "I_raga_2" }, images);
+                Assert.EndsWith("tmpimg.jpg", location);
+                Assert.Equal(new[] { "raga_2" }, titles);
+                form.Dispose();
+            });
+        }
+
+        [Fact]
         public void UserPlaylistIsSavedAndReadBack()
         {
             Ui.Run(() =>

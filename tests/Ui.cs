@@ -142,7 +142,10 @@ namespace Sangeetpedia.Tests
                     seen.Add(message != null ? (string)message.GetValue(open) : open.Text);
                     if (message == null && onDialog != null)
                     {
+                        // paused, so that a dialog the callback opens is left to its own watcher
+                        timer.Stop();
                         onDialog(open);
+                        timer.Start();
                     }
                     if (!open.IsDisposed && open.Visible)
                     {
