@@ -1,4 +1,6 @@
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -18,17 +20,15 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void StartFillsTermsAndCategories()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
-                Assert.Equal(new[] { "Aroha", "Avaroha", "Raga", "Sam", "Sitar", "Tabla", "Tala" }, Items(Ui.Get<ListBox>(form, "listTerms")));
-                Assert.Equal(new[] { "All", "Instruments", "Melody", "Rhythm" }, Items(Ui.Get<ComboBox>(form, "listCategories")));
+                Assert.Equal(new[] { "Aroha", "Avaroha", "Raga", "Sam", "Sitar", "Tabla", "Tala" }, Items(Ui.Get<ListBox>(form, "listTerms").Items));
+                Assert.Equal(new[] { "All", "Instruments", "Melody", "Rhythm" }, Items(Ui.Get<ComboBox>(form, "listCategories").Items));
                 Assert.True(form.Visible);
                 foreach (Form open in Application.OpenForms)
                 {
                     Assert.False(open is frmSplashScreen && open.Visible);
                 }
-                form.Dispose();
             });
         }
 
@@ -36,17 +36,15 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void PickingATermShowsItsDetails()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Raga");
                 Assert.Contains("melodic framework", Ui.Get<TextControl>(form, "defRichTextBox").Text);
-                Assert.Equal(new[] { "Aroha", "Avaroha" }, Items(Ui.Get<ListBox>(form, "listSubTerms")));
+                Assert.Equal(new[] { "Aroha", "Avaroha" }, Items(Ui.Get<ListBox>(form, "listSubTerms").Items));
                 Assert.Equal(new[] { "I_1", "I_2" }, Names(Ui.Get<ListView>(form, "listMultimedia")));
                 // a term without subterms lists none
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Sam");
                 Assert.Empty(Ui.Get<ListBox>(form, "listSubTerms").Items);
-                form.Dispose();
             });
         }
 
@@ -54,17 +52,15 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void CategoryFilterListsItsTerms()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 ComboBox categories = Ui.Get<ComboBox>(form, "listCategories");
                 categories.SelectedItem = "Rhythm";
                 Ui.Handle(form, "listCategories_SelectionChangeCommitted");
-                Assert.Equal(new[] { "Sam", "Tala" }, Items(Ui.Get<ListBox>(form, "listTerms")));
+                Assert.Equal(new[] { "Sam", "Tala" }, Items(Ui.Get<ListBox>(form, "listTerms").Items));
                 categories.SelectedItem = "All";
                 Ui.Handle(form, "listCategories_SelectionChangeCommitted");
                 Assert.Equal(7, Ui.Get<ListBox>(form, "listTerms").Items.Count);
-                form.Dispose();
             });
         }
 
@@ -72,13 +68,11 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void PickingASubtermShowsItsDefinition()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Raga");
                 Ui.Pick(Ui.Get<ListBox>(form, "listSubTerms"), "Aroha");
                 Assert.Contains("ascending order", Ui.Get<TextControl>(form, "subTermDefRichTextBox").Text);
-                form.Dispose();
             });
         }
 
@@ -86,14 +80,12 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void QuickSearchListsMatches()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Get<TextBox>(form, "txtBarSearch").Text = "ta";
                 Ui.Click(form.btnBarGO);
-                Assert.Equal(new[] { "Sitar", "Tabla", "Tala" }, Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Sitar", "Tabla", "Tala" }, Items(form.listAdvSearch.Items));
                 Assert.Equal(2, form.TabCtlTermsSearch.SelectedIndex);
-                form.Dispose();
             });
         }
 
@@ -101,9 +93,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void TextSearchFindsTheDefinitionThatHoldsAWord()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 form.TabCtlTermsSearch.SelectedIndex = 2;
                 form.advSearchText.Text = "sympathetic";
                 Ui.Get<CheckBox>(form, "searchTextCheckbox").Checked = true;
@@ -111,10 +102,9 @@ namespace Sangeetpedia.Tests
                 Thread search = Ui.Get<Thread>(form, "fileSearchThread");
                 Ui.WaitFor(() => !search.IsAlive);
                 Application.DoEvents();
-                Assert.Equal(new[] { "Sitar" }, Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Sitar" }, Items(form.listAdvSearch.Items));
                 Assert.False(Ui.Get<ProgressBar>(form, "advSearchProgressBar").Visible);
                 Assert.False(form.stopAdvSearchButton.Visible);
-                form.Dispose();
             });
         }
 
@@ -122,16 +112,14 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void MediaFilterListsTermsWithThatMedia()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 form.TabCtlTermsSearch.SelectedIndex = 2;
                 Ui.Click(form.allVideosButton);
-                Assert.Equal(new[] { "Tabla", "Tala" }, Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Tabla", "Tala" }, Items(form.listAdvSearch.Items));
                 Ui.Pick(form.listAdvSearch, "Tala");
                 Assert.Contains("cycle of beats", Ui.Get<TextControl>(form, "defRichTextBox").Text);
                 Assert.Equal(new[] { "V_1" }, Names(Ui.Get<ListView>(form, "listMultimedia")));
-                form.Dispose();
             });
         }
 
@@ -145,10 +133,10 @@ namespace Sangeetpedia.Tests
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Sam");
                 List<string> messages = Ui.Answering(() => Ui.Click(form.addFavButton));
                 Assert.Equal(new[] { "Sam is added to your favorites." }, messages);
-                Assert.Equal(new[] { "Sam" }, Items(form.listFavorites));
+                Assert.Equal(new[] { "Sam" }, Items(form.listFavorites.Items));
                 form.Close();
                 form = Ui.Start();
-                Assert.Equal(new[] { "Sam" }, Items(form.listFavorites));
+                Assert.Equal(new[] { "Sam" }, Items(form.listFavorites.Items));
                 Ui.Pick(form.listFavorites, "Sam");
                 Assert.Contains("first beat", Ui.Get<TextControl>(form, "defRichTextBox").Text);
                 form.Dispose();
@@ -159,9 +147,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void MediaItemsAreShownOrPlayed()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 ListView media = Ui.Get<ListView>(form, "listMultimedia");
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Raga");
                 media.Items[1].Selected = true;
@@ -176,7 +163,6 @@ namespace Sangeetpedia.Tests
                 AxWindowsMediaPlayer player = Ui.Get<AxWindowsMediaPlayer>(form, "axWMPlayer");
                 Assert.Equal(WMPPlayState.wmppsPlaying, player.playState);
                 Assert.Contains("sitar_1.wma", Ui.Temp("tmpvid.wmv"));
-                form.Dispose();
             });
         }
 
@@ -184,9 +170,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void EnlargeOpensLargeWindows()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Raga");
                 string shown = null;
                 List<string> titles = Ui.Answering(() => Ui.Handle(form, "enlargeDefinitionImg_Click"),
@@ -200,7 +185,6 @@ namespace Sangeetpedia.Tests
                     dialog => shown = ((PictureBox)dialog.Controls[0]).ImageLocation);
                 Assert.Equal(new[] { "Raga" }, titles);
                 Assert.EndsWith("tmpimg.jpg", shown);
-                form.Dispose();
             });
         }
 
@@ -208,9 +192,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void ToggleSwitchesViewMode()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 TextControl definition = Ui.Get<TextControl>(form, "defRichTextBox");
                 Ui.Handle(form, "toggleDefWordWrapBtn_Click");
                 Assert.Equal(ViewMode.PageView, definition.ViewMode);
@@ -218,7 +201,6 @@ namespace Sangeetpedia.Tests
                 Ui.Handle(form, "toggleDefWordWrapBtn_Click");
                 Assert.Equal(ViewMode.Normal, definition.ViewMode);
                 Assert.True(definition.WordWrap);
-                form.Dispose();
             });
         }
 
@@ -226,9 +208,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void MediaCenterPlaysAllVideos()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 List<string> played = new List<string>();
                 bool mainHidden = false;
                 List<string> titles = Ui.Answering(() => Ui.Click(form.btnMediaCenter), center =>
@@ -245,7 +226,6 @@ namespace Sangeetpedia.Tests
                 Assert.Contains("tabla_1.wmv", played[0]);
                 Assert.Contains("tala_1.wmv", played[1]);
                 Assert.True(form.Visible);
-                form.Dispose();
             });
         }
 
@@ -268,10 +248,7 @@ namespace Sangeetpedia.Tests
                 {
                     for (int i = 0; i < 100 && !exitShown; i++)
                     {
-                        foreach (Form open in new List<Form>(Forms()))
-                        {
-                            exitShown |= open is frmExit;
-                        }
+                        exitShown = Application.OpenForms.Cast<Form>().ToList().Any(open => open is frmExit);
                         Thread.Sleep(50);
                     }
                 });
@@ -284,36 +261,14 @@ namespace Sangeetpedia.Tests
             });
         }
 
-        private static IEnumerable<Form> Forms()
+        internal static string[] Items(IList items)
         {
-            foreach (Form open in Application.OpenForms)
-            {
-                yield return open;
-            }
-        }
-
-        internal static string[] Items(ListBox list)
-        {
-            string[] items = new string[list.Items.Count];
-            list.Items.CopyTo(items, 0);
-            return items;
-        }
-
-        internal static string[] Items(ComboBox list)
-        {
-            string[] items = new string[list.Items.Count];
-            list.Items.CopyTo(items, 0);
-            return items;
+            return items.Cast<string>().ToArray();
         }
 
         internal static string[] Names(ListView list)
         {
-            string[] names = new string[list.Items.Count];
-            for (int i = 0; i < names.Length; i++)
-            {
-                names[i] = list.Items[i].Name;
-            }
-            return names;
+            return list.Items.Cast<ListViewItem>().Select(item => item.Name).ToArray();
         }
     }
 }

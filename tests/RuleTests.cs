@@ -44,15 +44,14 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void QuickSearchTriesExactThenCaseInsensitiveThenPartial()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 TextBox bar = Ui.Get<TextBox>(form, "txtBarSearch");
                 Func<string, string[]> search = text =>
                 {
                     bar.Text = text;
                     Ui.Click(form.btnBarGO);
-                    return JobTests.Items(form.listAdvSearch);
+                    return JobTests.Items(form.listAdvSearch.Items);
                 };
                 Assert.Equal(new[] { "Aroha" }, search("Aroha"));
                 // "aroha" is also part of "Avaroha": the case-insensitive match comes first
@@ -65,22 +64,20 @@ namespace Sangeetpedia.Tests
                 Assert.Equal(0, form.TabCtlTermsSearch.SelectedIndex);
                 bar.Text = "sitar";
                 Ui.Handle(form, "txtBarSearch_KeyDown", new KeyEventArgs(Keys.Return));
-                Assert.Equal(new[] { "Sitar" }, JobTests.Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Sitar" }, JobTests.Items(form.listAdvSearch.Items));
                 Assert.Equal(2, form.TabCtlTermsSearch.SelectedIndex);
-                form.Dispose();
             });
         }
 
         [Fact]
         public void AdvancedSearchByTermNeitherBoxAndClear()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 form.TabCtlTermsSearch.SelectedIndex = 2;
                 form.advSearchText.Text = "raga";
                 Ui.Click(form.advSearchButton);
-                Assert.Equal(new[] { "Aroha", "Avaroha", "Raga" }, JobTests.Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Aroha", "Avaroha", "Raga" }, JobTests.Items(form.listAdvSearch.Items));
                 Assert.Null(Ui.Get<Thread>(form, "fileSearchThread"));
 
                 Ui.Get<CheckBox>(form, "searchTermsCheckbox").Checked = false;
@@ -92,16 +89,14 @@ namespace Sangeetpedia.Tests
                 Assert.Empty(form.listAdvSearch.Items);
                 Assert.Equal("", form.advSearchText.Text);
                 Assert.True(Ui.Get<CheckBox>(form, "searchTermsCheckbox").Checked);
-                form.Dispose();
             });
         }
 
         [Fact]
         public void StopEndsATextSearch()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 form.TabCtlTermsSearch.SelectedIndex = 2;
                 form.advSearchText.Text = "the";
                 Ui.Get<CheckBox>(form, "searchTextCheckbox").Checked = true;
@@ -114,33 +109,29 @@ namespace Sangeetpedia.Tests
                 Application.DoEvents();
                 Assert.True(form.listAdvSearch.Items.Count < 3);
                 Assert.False(form.stopAdvSearchButton.Visible);
-                form.Dispose();
             });
         }
 
         [Fact]
         public void MediaFiltersListTermsByEachCount()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 form.TabCtlTermsSearch.SelectedIndex = 2;
                 Ui.Click(form.allImagesButton);
-                Assert.Equal(new[] { "Raga" }, JobTests.Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Raga" }, JobTests.Items(form.listAdvSearch.Items));
                 Ui.Click(form.allAudioButton);
-                Assert.Equal(new[] { "Sitar" }, JobTests.Items(form.listAdvSearch));
+                Assert.Equal(new[] { "Sitar" }, JobTests.Items(form.listAdvSearch.Items));
                 Ui.Click(form.allMediaButton);
-                Assert.Equal(new[] { "Raga", "Sitar", "Tabla", "Tala" }, JobTests.Items(form.listAdvSearch));
-                form.Dispose();
+                Assert.Equal(new[] { "Raga", "Sitar", "Tabla", "Tala" }, JobTests.Items(form.listAdvSearch.Items));
             });
         }
 
         [Fact]
         public void FavouritesRefuseDuplicatesAndAbsentTerms()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Raga");
                 List<string> messages = Ui.Answering(() =>
                 {
@@ -157,7 +148,6 @@ namespace Sangeetpedia.Tests
                     "Raga is currently not in your favorites.",
                 }, messages);
                 Assert.Empty(form.listFavorites.Items);
-                form.Dispose();
             });
         }
 
@@ -181,9 +171,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void EnlargeSubtermAndFullScreenPlayer()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Pick(Ui.Get<ListBox>(form, "listTerms"), "Tala");
                 Ui.Pick(Ui.Get<ListBox>(form, "listSubTerms"), "Sam");
                 string shown = null;
@@ -197,7 +186,6 @@ namespace Sangeetpedia.Tests
                 Application.DoEvents();
                 Ui.Handle(form, "enlargeMultimediaImg_Click");
                 Assert.True(Ui.Get<AxWindowsMediaPlayer>(form, "axWMPlayer").fullScreen);
-                form.Dispose();
             });
         }
 
@@ -254,9 +242,8 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void MediaCenterShowsAndEnlargesImages()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 string[] images = null;
                 string location = null;
                 List<string> titles = null;
@@ -273,16 +260,14 @@ namespace Sangeetpedia.Tests
                 Assert.Equal(new[] { "I_raga_1", "I_raga_2" }, images);
                 Assert.EndsWith("tmpimg.jpg", location);
                 Assert.Equal(new[] { "raga_2" }, titles);
-                form.Dispose();
             });
         }
 
         [Fact]
         public void UserPlaylistIsSavedAndReadBack()
         {
-            Ui.Run(() =>
+            Ui.RunMain(form =>
             {
-                frmSangeetpedia form = Ui.Start();
                 Ui.Answering(() => Ui.Click(form.btnMediaCenter), center =>
                 {
                     Ui.Handle(center, "audioButton_Click");
@@ -299,7 +284,6 @@ namespace Sangeetpedia.Tests
                     Assert.Contains("sitar_1.wma", Ui.Temp("tmpvid.wmv"));
                 });
                 Assert.Equal(new[] { "A_sitar_1" }, kept);
-                form.Dispose();
             });
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,6 +51,19 @@ namespace Sangeetpedia.Tests
             {
                 throw new Exception("failed on the UI thread", failure);
             }
+        }
+
+        /// <summary>
+        /// Runs the body with the main window started, and closes it without the exit screen.
+        /// </summary>
+        public static void RunMain(Action<frmSangeetpedia> body)
+        {
+            Run(() =>
+            {
+                frmSangeetpedia form = Start();
+                body(form);
+                form.Dispose();
+            });
         }
 
         /// <summary>
@@ -109,9 +123,9 @@ namespace Sangeetpedia.Tests
             Application.DoEvents();
         }
 
-        public static void Click(Control control)
+        public static void Click(Button button)
         {
-            ((Button)control).PerformClick();
+            button.PerformClick();
             Application.DoEvents();
         }
 
@@ -131,7 +145,7 @@ namespace Sangeetpedia.Tests
             timer.Interval = 200;
             timer.Tick += (sender, e) =>
             {
-                foreach (Form open in new List<Form>(EnumerateOpen()))
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (known.Contains(open) || !open.Visible || open is frmSplashScreen || open is frmSangeetpedia)
                     {
@@ -165,14 +179,6 @@ namespace Sangeetpedia.Tests
                 timer.Dispose();
             }
             return seen;
-        }
-
-        private static IEnumerable<Form> EnumerateOpen()
-        {
-            foreach (Form open in Application.OpenForms)
-            {
-                yield return open;
-            }
         }
     }
 }
