@@ -71,10 +71,12 @@ namespace Sangeetpedia
             {
                 return null;
             }
-            // an RTF box on the calling thread turns the rich text into plain text
+            // an RTF box on the calling thread turns the rich text into plain text; it reads from a
+            // stream opened here, as Mono's LoadFile(path) turns a Stop (thread abort) into an IOException
             using (RichTextBox reader = new RichTextBox())
+            using (Stream stream = File.OpenRead(target))
             {
-                reader.LoadFile(target, RichTextBoxStreamType.RichText);
+                reader.LoadFile(stream, RichTextBoxStreamType.RichText);
                 return reader.Text;
             }
         }

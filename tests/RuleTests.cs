@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using AxMicrosoft.MediaPlayer.Interop;
@@ -95,20 +98,51 @@ namespace Sangeetpedia.Tests
         [Fact]
         public void StopEndsATextSearch()
         {
-            Ui.RunMain(form =>
+            Ui.Run(() =>
             {
+                // 100 more terms with a long definition (Sitar's, 100 times), so that Stop lands
+                // while definitions are read
+                SortedList categories, terms;
+                BinaryFormatter formatter = new BinaryFormatter();
+                using (Stream stream = File.OpenRead("pedia/spd_d.rtf"))
+                {
+                    categories = (SortedList)formatter.Deserialize(stream);
+                    terms = (SortedList)formatter.Deserialize(stream);
+                }
+                string[] values = (string[])((string[])terms["Sitar"]).Clone();
+                values[4] = "long";
+                File.WriteAllText("pedia/long.rtf", "{" + string.Concat(Enumerable.Repeat(File.ReadAllText("pedia/sitar.rtf"), 100)) + "}");
+                for (int i = 100; i < 200; i++)
+                {
+                    terms.Add("Sitar " + i, values);
+                }
+                using (Stream stream = File.Create("pedia/spd_d.rtf"))
+                {
+                    formatter.Serialize(stream, categories);
+                    formatter.Serialize(stream, terms);
+                }
+
+                frmSangeetpedia form = Ui.Start();
                 form.TabCtlTermsSearch.SelectedIndex = 2;
-                form.advSearchText.Text = "the";
+                form.advSearchText.Text = "ascending";
                 Ui.Get<CheckBox>(form, "searchTextCheckbox").Checked = true;
-                // the search waits for this thread to list its first find, so Stop comes in time
-                form.advSearchButton.PerformClick();
-                Thread search = Ui.Get<Thread>(form, "fileSearchThread");
-                Thread.Sleep(500);
-                form.stopAdvSearchButton.PerformClick();
-                Ui.WaitFor(() => !search.IsAlive);
-                Application.DoEvents();
-                Assert.True(form.listAdvSearch.Items.Count < 3);
-                Assert.False(form.stopAdvSearchButton.Visible);
+                // Stop at three moments of a search, as a user may press it
+                foreach (int moment in new[] { 200, 400, 600 })
+                {
+                    form.advSearchButton.PerformClick();
+                    Thread search = Ui.Get<Thread>(form, "fileSearchThread");
+                    DateTime stop = DateTime.Now.AddMilliseconds(moment);
+                    Ui.WaitFor(() => DateTime.Now > stop);
+                    Assert.True(search.IsAlive);
+                    form.stopAdvSearchButton.PerformClick();
+                    Ui.WaitFor(() => !search.IsAlive);
+                    Application.DoEvents();
+                    // Aroha, found before Stop, stays listed; the search controls go away
+                    Assert.Equal(new[] { "Aroha" }, JobTests.Items(form.listAdvSearch.Items));
+                    Assert.False(form.stopAdvSearchButton.Visible);
+                    Assert.False(Ui.Get<ProgressBar>(form, "advSearchProgressBar").Visible);
+                }
+                form.Dispose();
             });
         }
 
