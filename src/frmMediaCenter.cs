@@ -513,24 +513,28 @@ namespace Sangeetpedia
                 {
                     file = new FileInfo("pedia/plist.dat");
 
-                    Stream atriFile = file.OpenWrite();
-
-                    BinaryWriter writer = new BinaryWriter(atriFile);
-
-                    // Null fields are written as empty strings, because BinaryWriter.Write(string)
-                    // throws on null.
-                    writer.Write(userPlaylist.Count);
-                    foreach (String[] opt in userPlaylist)
+                    // the file is closed even when a write fails, so no unclosed stream is left to
+                    // fail again when it is finalized
+                    using (Stream atriFile = file.OpenWrite())
                     {
-                        writer.Write(opt[0] ?? "");
-                        writer.Write(opt[1] ?? "");
-                    }
-                    writer.Flush();
+                        BinaryWriter writer = new BinaryWriter(atriFile);
 
-                    atriFile.Close();
+                        // Null fields are written as empty strings, because BinaryWriter.Write(string)
+                        // throws on null.
+                        writer.Write(userPlaylist.Count);
+                        foreach (String[] opt in userPlaylist)
+                        {
+                            writer.Write(opt[0] ?? "");
+                            writer.Write(opt[1] ?? "");
+                        }
+                        writer.Flush();
+
+                        atriFile.Close();
+                    }
                 }
                 catch (IOException exp)
                 {
+                    new MessageDisplay().showMessage("Your playlist could not be saved.");
                 }
             }
         }

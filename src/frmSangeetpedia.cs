@@ -164,15 +164,20 @@ namespace Sangeetpedia
                 try
                 {
                     f = new FileInfo("pedia/fav.dat");
-                    favStream = f.OpenWrite();
-                    serializer = new BinaryFormatter();
-                    // The list must be a SortedList of strings. Load casts whatever it
-                    // deserializes back to SortedList.
-                    serializer.Serialize(favStream, favList);
-                    favStream.Close();
+                    // the file is closed even when the write fails, so no unclosed stream is left to
+                    // fail again when it is finalized
+                    using (favStream = f.OpenWrite())
+                    {
+                        serializer = new BinaryFormatter();
+                        // The list must be a SortedList of strings. Load casts whatever it
+                        // deserializes back to SortedList.
+                        serializer.Serialize(favStream, favList);
+                        favStream.Close();
+                    }
                 }
                 catch (IOException ex)
                 {
+                    msgDisplay.showMessage("Your favorites could not be saved.");
                 }
 
             }
