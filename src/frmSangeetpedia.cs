@@ -30,6 +30,11 @@ namespace Sangeetpedia
         private string currentTerm;
         private Thread fileSearchThread;
         /// <summary>
+        /// Held while tmprtf.rtf is prepared and read: the text search's thread uses the same temp
+        /// file as the definitions that the UI thread shows.
+        /// </summary>
+        private readonly object tmpRtfLock = new object();
+        /// <summary>
         /// Name of the selected multimedia item, such as "A_2": a kind letter (I, A or V), an
         /// underscore, then a 1-based number. Null when nothing is selected.
         /// </summary>
@@ -287,8 +292,11 @@ namespace Sangeetpedia
             axWMPlayer.URL = null;
 
 
-            // clear all the files
-            FileProcessor.clearAllFiles();
+            // clear all the files, but not while the text search uses tmprtf.rtf
+            lock (tmpRtfLock)
+            {
+                FileProcessor.clearAllFiles();
+            }
 
             // identify the selected item
             currentTerm = listTerms.SelectedItem.ToString();
@@ -332,20 +340,23 @@ namespace Sangeetpedia
             if (File.Exists("pedia/" + fileName + ".rtf"))
             {
                 // Kind 3 extracts the definition into tmprtf.rtf in the temp folder.
-                if (FileProcessor.prepareFile(fileName, 3))
+                lock (tmpRtfLock)
                 {
+                    if (FileProcessor.prepareFile(fileName, 3))
+                    {
 
 
-                    defRichTextBox.Load(tmpPath + "/tmprtf.rtf", StreamType.RichTextFormat);
-                    // The temp copy is deleted as soon as it is loaded, so the next prepareFile
-                    // call starts clean.
-                    System.IO.File.Delete(this.tmpPath + "/tmprtf.rtf");
-                }
-                else
-                {
-                    msgDisplay.showMessage("There was an error while processing the requested file. Please try again. If the error persists, try restarting Sangeetpedia.");
-                    // On a failed extraction, subterms and media are not filled in for this term.
-                    return;
+                        defRichTextBox.Load(tmpPath + "/tmprtf.rtf", StreamType.RichTextFormat);
+                        // The temp copy is deleted as soon as it is loaded, so the next prepareFile
+                        // call starts clean.
+                        System.IO.File.Delete(this.tmpPath + "/tmprtf.rtf");
+                    }
+                    else
+                    {
+                        msgDisplay.showMessage("There was an error while processing the requested file. Please try again. If the error persists, try restarting Sangeetpedia.");
+                        // On a failed extraction, subterms and media are not filled in for this term.
+                        return;
+                    }
                 }
             }
 
@@ -712,16 +723,19 @@ namespace Sangeetpedia
             string[] termInfo = (string[])termsList.GetByIndex(index);
 
             // get the term definition and process it
-            if (FileProcessor.prepareFile(termInfo[4], 3))
+            lock (tmpRtfLock)
             {
-                subTermDefRichTextBox.Load(tmpPath + "/tmprtf.rtf", StreamType.RichTextFormat);
-                // The temp RTF is removed once it is loaded, as with the main definition.
-                System.IO.File.Delete(this.tmpPath + "/tmprtf.rtf");
-            }
-            else
-            {
-                subTermDefRichTextBox.Text = null;
-                msgDisplay.showMessage("There was an error while processing the requested file. Please try again. If the error persists, try restarting Sangeetpedia.");
+                if (FileProcessor.prepareFile(termInfo[4], 3))
+                {
+                    subTermDefRichTextBox.Load(tmpPath + "/tmprtf.rtf", StreamType.RichTextFormat);
+                    // The temp RTF is removed once it is loaded, as with the main definition.
+                    System.IO.File.Delete(this.tmpPath + "/tmprtf.rtf");
+                }
+                else
+                {
+                    subTermDefRichTextBox.Text = null;
+                    msgDisplay.showMessage("There was an error while processing the requested file. Please try again. If the error persists, try restarting Sangeetpedia.");
+                }
             }
            
         }
@@ -1115,7 +1129,8 @@ namespace Sangeetpedia
             }
             else
             {
-                this.listAdvSearch.Items.Add(term);
+                if (!this.listAdvSearch.Items.Contains(term))
+                    this.listAdvSearch.Items.Add(term);
 
             }
         }
@@ -1151,8 +1166,8 @@ namespace Sangeetpedia
         {
             try
             {
-                // current search text from ui
-                string searchString = advSearchText.Text;
+                // current search text from ui, read on the UI thread that owns the text box
+                string searchString = (string)this.Invoke(new Func<string>(() => advSearchText.Text));
 
                 // text to store data of files
                 string data = null;
@@ -1169,26 +1184,29 @@ namespace Sangeetpedia
                     // get the current record
                     string[] values = (string[])termsList.GetByIndex(i);
 
-                    // check that the term is not already added to advance search list and that its file exists
-                    if (!listAdvSearch.Items.Contains(key) && File.Exists("pedia/" + values[4] + ".rtf"))
+                    // check that its file exists; selectTermForAdvanceSearch checks on the UI thread
+                    // that the term is not already added to advance search list
+                    if (File.Exists("pedia/" + values[4] + ".rtf"))
                     {
 
                         // extract the data file
                         data = null;
                         // Each extraction reuses the same temp name that the UI thread uses for
-                        // definitions.
-                        if (FileProcessor.prepareFile(values[4], 3))
+                        // definitions, so both hold tmpRtfLock while they use it.
+                        lock (tmpRtfLock)
                         {
-                            data = FileProcessor.getCurrentFileText();
-
-                            // search the string
-                            if (data != null && data.ToUpper().IndexOf(searchString.ToUpper()) != -1)
+                            if (FileProcessor.prepareFile(values[4], 3))
                             {
-                                // add the term to the temporary result list
-                                // delegate call for invoke on parent thread
-                                if (!listAdvSearch.Items.Contains(key))
-                                    this.selectTermForAdvanceSearch(key);
+                                data = FileProcessor.getCurrentFileText();
                             }
+                        }
+
+                        // search the string
+                        if (data != null && data.ToUpper().IndexOf(searchString.ToUpper()) != -1)
+                        {
+                            // add the term to the temporary result list
+                            // delegate call for invoke on parent thread
+                            this.selectTermForAdvanceSearch(key);
                         }
                     }
                 }
@@ -1412,16 +1430,19 @@ namespace Sangeetpedia
                 string[] record = (string[])termsList.GetByIndex(index);
 
                 // checking if the file is in rtf
-                if (FileProcessor.prepareFile(record[4], 3))
+                lock (tmpRtfLock)
                 {
+                    if (FileProcessor.prepareFile(record[4], 3))
+                    {
 
-                    // Open the enlarge term window
-                    frmEnlargedTerm enlargedScreen = new frmEnlargedTerm(this.currentTerm);
-                    // The enlarged window reads tmprtf.rtf itself, so the file must not be deleted
-                    // here.
-                    enlargedScreen.ShowDialog();
-                    // do not delete this file the enlarged screen will do that
+                        // Open the enlarge term window
+                        frmEnlargedTerm enlargedScreen = new frmEnlargedTerm(this.currentTerm);
+                        // The enlarged window reads tmprtf.rtf itself, so the file must not be deleted
+                        // here.
+                        enlargedScreen.ShowDialog();
+                        // do not delete this file the enlarged screen will do that
 
+                    }
                 }
             }
 
@@ -1446,13 +1467,16 @@ namespace Sangeetpedia
                 string[] record = (string[])termsList.GetByIndex(index);
 
                 // checking if the file is in rtf
-                if (FileProcessor.prepareFile(record[4], 3))
+                lock (tmpRtfLock)
                 {
-                    // Open the enlarge term window
-                    frmEnlargedTerm enlargedScreen = new frmEnlargedTerm(currentSubTerm);
-                    enlargedScreen.ShowDialog();
-                    // do not delete this file the enlarged screen will do that
+                    if (FileProcessor.prepareFile(record[4], 3))
+                    {
+                        // Open the enlarge term window
+                        frmEnlargedTerm enlargedScreen = new frmEnlargedTerm(currentSubTerm);
+                        enlargedScreen.ShowDialog();
+                        // do not delete this file the enlarged screen will do that
 
+                    }
                 }
             }
 

@@ -96,12 +96,12 @@ namespace Sangeetpedia.Tests
         }
 
         [Fact]
-        public void StopEndsATextSearch()
+        public void TextSearchStopsAndLetsTermsBePicked()
         {
             Ui.Run(() =>
             {
                 // 100 more terms with a long definition (Sitar's, 100 times), so that Stop lands
-                // while definitions are read
+                // while definitions are read, then 100 with Sitar's own, read quickly one after another
                 SortedList categories, terms;
                 BinaryFormatter formatter = new BinaryFormatter();
                 using (Stream stream = File.OpenRead("pedia/spd_d.rtf"))
@@ -112,9 +112,9 @@ namespace Sangeetpedia.Tests
                 string[] values = (string[])((string[])terms["Sitar"]).Clone();
                 values[4] = "long";
                 File.WriteAllText("pedia/long.rtf", "{" + string.Concat(Enumerable.Repeat(File.ReadAllText("pedia/sitar.rtf"), 100)) + "}");
-                for (int i = 100; i < 200; i++)
+                for (int i = 100; i < 300; i++)
                 {
-                    terms.Add("Sitar " + i, values);
+                    terms.Add("Sitar " + i, i < 200 ? values : terms["Sitar"]);
                 }
                 using (Stream stream = File.Create("pedia/spd_d.rtf"))
                 {
@@ -142,6 +142,28 @@ namespace Sangeetpedia.Tests
                     Assert.False(form.stopAdvSearchButton.Visible);
                     Assert.False(Ui.Get<ProgressBar>(form, "advSearchProgressBar").Visible);
                 }
+                // terms and subterms picked while a search reads the definitions show their own
+                // definition, and the search still reads every definition
+                form.advSearchText.Text = "sympathetic";
+                form.advSearchButton.PerformClick();
+                Thread full = Ui.Get<Thread>(form, "fileSearchThread");
+                ListBox termList = Ui.Get<ListBox>(form, "listTerms");
+                TextControl definition = Ui.Get<TextControl>(form, "defRichTextBox");
+                List<string> messages = Ui.Answering(() =>
+                {
+                    while (full.IsAlive)
+                    {
+                        Ui.Pick(termList, "Raga");
+                        Assert.Contains("melodic framework", definition.Text);
+                        Ui.Pick(Ui.Get<ListBox>(form, "listSubTerms"), "Aroha");
+                        Assert.Contains("ascending order", Ui.Get<TextControl>(form, "subTermDefRichTextBox").Text);
+                        Ui.Pick(termList, "Tabla");
+                        Assert.Contains("hand drums", definition.Text);
+                    }
+                });
+                Assert.Empty(messages);
+                Application.DoEvents();
+                Assert.Equal(201, form.listAdvSearch.Items.Count);
                 form.Dispose();
             });
         }
